@@ -100,4 +100,31 @@ public class FormSettingsTests
         Assert.Equal(10, Settings.Default.WorkTime_MaxSecs);
         Assert.Equal(0, Settings.Default.Pause_ReminderSecs);
     }
+
+    [Fact]
+    public void PresetPauseReminderTextNamesFrequencyAndLength()
+    {
+        var form = new Form_Settings();
+        SetTime(form, "PauseLength", 15, "m");
+        Find<NumericUpDown>(form, "numericUpDown_PauseFrequencyVal").Value = 3;
+        Find<ComboBox>(form, "comboBox_PauseFrecuencyUnit").Text = "h";
+
+        Click(form, "tab_SetUpPauseTime", "button_presetPauseReminderText");
+
+        Assert.Equal("A pause of 15 m is due soon: you take one every 3 h.", Find<TextBox>(form, "textBox_PauseReminderText").Text);
+        form.Dispose();
+    }
+
+    [Fact]
+    public void PresetWorkTimeReminderTextNamesMaxWorkTimeAndShutdownDelay()
+    {
+        var form = new Form_Settings();
+        SetTime(form, "MaxWorkTime", 7, "h");
+        SetTime(form, "AutoShutdownAfter", 20, "m");
+
+        Click(form, "tab_SetUpWorkTime", "button_presetWorkTimeReminderText");
+
+        Assert.Equal("Your maximum work time of 7 h is reached: the computer shuts down 20 m after it.", Find<TextBox>(form, "textBox_WorkTimeReminderText").Text);
+        form.Dispose();
+    }
 }
