@@ -73,11 +73,11 @@ namespace de_rentarix_time4breax
 
         private string getBestFittingUnit(int TimeValue)
         {
-            if(TimeValue<60)
+            if(TimeValue<60 || TimeValue % 60 != 0)
             {
                 return "s";
             }
-            else if (TimeValue < 3600)
+            else if (TimeValue < 3600 || TimeValue % 3600 != 0)
             {
                 return "m";
             }

@@ -48,6 +48,8 @@ public class FormSettingsTests
         Settings.Default.Pause_LenSecs = 45;
         Settings.Default.Pause_FreqSecs = 600;
         Settings.Default.WorkTime_MaxSecs = 7200;
+        Settings.Default.Pause_ReminderSecs = 5400;
+        Settings.Default.Pause_LockScreenTimeOutSecs = 90;
         using (var form = new Form_Settings())
         {
             Assert.Equal(45m, Find<NumericUpDown>(form, "numericUpDown_PauseLengthVal").Value);
@@ -56,6 +58,10 @@ public class FormSettingsTests
             Assert.Equal("m", Find<ComboBox>(form, "comboBox_PauseFrecuencyUnit").Text);
             Assert.Equal(2m, Find<NumericUpDown>(form, "numericUpDown_MaxWorkTimeVal").Value);
             Assert.Equal("h", Find<ComboBox>(form, "comboBox_MaxWorkTimeUnit").Text);
+            Assert.Equal(90m, Find<NumericUpDown>(form, "numericUpDown_PauseReminderVal").Value);
+            Assert.Equal("m", Find<ComboBox>(form, "comboBox_PauseReminderUnit").Text);
+            Assert.Equal(90m, Find<NumericUpDown>(form, "numericUpDown_PauseLockScreenTimeOutVal").Value);
+            Assert.Equal("s", Find<ComboBox>(form, "comboBox_PauseLockScreenTimeOutUnit").Text);
         }
     }
 
