@@ -314,7 +314,7 @@ namespace de_rentarix_time4breax
             resources.ApplyResources(this.button_presetPauseReminderText, "button_presetPauseReminderText");
             this.button_presetPauseReminderText.Name = "button_presetPauseReminderText";
             this.button_presetPauseReminderText.UseVisualStyleBackColor = true;
-            this.button_presetPauseReminderText.Click += new System.EventHandler(this.button1_Click);
+            this.button_presetPauseReminderText.Click += new System.EventHandler(this.button_presetPauseReminderText_Click);
             // 
             // label9
             // 

@@ -142,7 +142,7 @@ namespace de_rentarix_time4breax
             saveSettings();
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void button_presetPauseReminderText_Click(object sender, EventArgs e)
         {
             textBox_PauseReminderText.Text = string.Format(rm.GetString("txt_pause_reminder"), numericUpDown_PauseFrequencyVal.Value.ToString() + " " + comboBox_PauseFrecuencyUnit.Text.ToString(), numericUpDown_PauseLengthVal.Value.ToString() + " " + comboBox_PauseLengthUnit.Text.ToString());
         }
