@@ -92,37 +92,37 @@ namespace de_rentarix_time4breax
             comboBox_chooseLanguage.Text = Properties.Settings.Default.UI_Language;
 
             comboBox_PauseLengthUnit.Text = getBestFittingUnit(Properties.Settings.Default.Pause_LenSecs);
-            numericUpDown_PauseLengthVal.Value = (decimal) convertSecondsToTimeVal(Properties.Settings.Default.Pause_LenSecs, comboBox_PauseLengthUnit.Text);
+            numericUpDown_PauseLengthVal.Value = convertSecondsToTimeVal(Properties.Settings.Default.Pause_LenSecs, comboBox_PauseLengthUnit.Text);
 
             comboBox_PauseFrecuencyUnit.Text = getBestFittingUnit(Properties.Settings.Default.Pause_FreqSecs);
-            numericUpDown_PauseFrequencyVal.Value = (decimal)convertSecondsToTimeVal(Properties.Settings.Default.Pause_FreqSecs, comboBox_PauseFrecuencyUnit.Text);
+            numericUpDown_PauseFrequencyVal.Value = convertSecondsToTimeVal(Properties.Settings.Default.Pause_FreqSecs, comboBox_PauseFrecuencyUnit.Text);
 
             checkBox_doPauseReminder.Checked = Properties.Settings.Default.Pause_DoReminder;
 
             comboBox_PauseReminderUnit.Text = getBestFittingUnit(Properties.Settings.Default.Pause_ReminderSecs);
-            numericUpDown_PauseReminderVal.Value = (decimal)convertSecondsToTimeVal(Properties.Settings.Default.Pause_ReminderSecs, comboBox_PauseReminderUnit.Text);
+            numericUpDown_PauseReminderVal.Value = convertSecondsToTimeVal(Properties.Settings.Default.Pause_ReminderSecs, comboBox_PauseReminderUnit.Text);
 
             textBox_PauseReminderText.Text = Properties.Settings.Default.Pause_ReminderText;
 
             checkBox_doPauseLockScreen.Checked = Properties.Settings.Default.Pause_DoLockScreen;
 
             comboBox_PauseLockScreenTimeOutUnit.Text = getBestFittingUnit(Properties.Settings.Default.Pause_LockScreenTimeOutSecs);
-            numericUpDown_PauseLockScreenTimeOutVal.Value = (decimal)convertSecondsToTimeVal(Properties.Settings.Default.Pause_LockScreenTimeOutSecs, comboBox_PauseLockScreenTimeOutUnit.Text);
+            numericUpDown_PauseLockScreenTimeOutVal.Value = convertSecondsToTimeVal(Properties.Settings.Default.Pause_LockScreenTimeOutSecs, comboBox_PauseLockScreenTimeOutUnit.Text);
 
             comboBox_MaxWorkTimeUnit.Text = getBestFittingUnit(Properties.Settings.Default.WorkTime_MaxSecs);
-            numericUpDown_MaxWorkTimeVal.Value = (decimal)convertSecondsToTimeVal(Properties.Settings.Default.WorkTime_MaxSecs, comboBox_MaxWorkTimeUnit.Text);
+            numericUpDown_MaxWorkTimeVal.Value = convertSecondsToTimeVal(Properties.Settings.Default.WorkTime_MaxSecs, comboBox_MaxWorkTimeUnit.Text);
 
             checkBox_doWorkTimeReminder.Checked = Properties.Settings.Default.WorkTime_DoReminder;
 
             comboBox_WorkTimeReminderEveryUnit.Text = getBestFittingUnit(Properties.Settings.Default.WorkTime_ReminderSecs);
-            numericUpDown_WorkTimeReminderEveryVal.Value = (decimal)convertSecondsToTimeVal(Properties.Settings.Default.WorkTime_ReminderSecs, comboBox_WorkTimeReminderEveryUnit.Text);
+            numericUpDown_WorkTimeReminderEveryVal.Value = convertSecondsToTimeVal(Properties.Settings.Default.WorkTime_ReminderSecs, comboBox_WorkTimeReminderEveryUnit.Text);
 
             textBox_WorkTimeReminderText.Text = Properties.Settings.Default.WorkTime_ReminderText;
 
             checkBox_WorkTimeDoShutdown.Checked = Properties.Settings.Default.WorkTime_AutoShutdown;
 
             comboBox_AutoShutdownAfterUnit.Text = getBestFittingUnit(Properties.Settings.Default.WorkTime_AutoShutdownAfterSecs);
-            numericUpDown_AutoShutdownAfterVal.Value = (decimal)convertSecondsToTimeVal(Properties.Settings.Default.WorkTime_AutoShutdownAfterSecs, comboBox_AutoShutdownAfterUnit.Text);
+            numericUpDown_AutoShutdownAfterVal.Value = convertSecondsToTimeVal(Properties.Settings.Default.WorkTime_AutoShutdownAfterSecs, comboBox_AutoShutdownAfterUnit.Text);
         }
 
 
@@ -144,12 +144,12 @@ namespace de_rentarix_time4breax
 
         private void button_presetPauseReminderText_Click(object sender, EventArgs e)
         {
-            textBox_PauseReminderText.Text = string.Format(rm.GetString("txt_pause_reminder"), numericUpDown_PauseFrequencyVal.Value.ToString() + " " + comboBox_PauseFrecuencyUnit.Text.ToString(), numericUpDown_PauseLengthVal.Value.ToString() + " " + comboBox_PauseLengthUnit.Text.ToString());
+            textBox_PauseReminderText.Text = string.Format(rm.GetString("txt_pause_reminder"), numericUpDown_PauseFrequencyVal.Value.ToString() + " " + comboBox_PauseFrecuencyUnit.Text, numericUpDown_PauseLengthVal.Value.ToString() + " " + comboBox_PauseLengthUnit.Text);
         }
 
         private void button_presetWorkTimeReminderText_Click(object sender, EventArgs e)
         {
-            textBox_WorkTimeReminderText.Text = string.Format(rm.GetString("txt_worktime_reminder"), numericUpDown_MaxWorkTimeVal.Value.ToString() + " " + comboBox_MaxWorkTimeUnit.Text.ToString(), numericUpDown_AutoShutdownAfterVal.Value.ToString() + " " + comboBox_AutoShutdownAfterUnit.Text.ToString());
+            textBox_WorkTimeReminderText.Text = string.Format(rm.GetString("txt_worktime_reminder"), numericUpDown_MaxWorkTimeVal.Value.ToString() + " " + comboBox_MaxWorkTimeUnit.Text, numericUpDown_AutoShutdownAfterVal.Value.ToString() + " " + comboBox_AutoShutdownAfterUnit.Text);
         }
 
         protected override void Dispose(bool disposing)
